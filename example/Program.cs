@@ -15,10 +15,12 @@ namespace Plugin.Extension.Example
                 .WriteTo.IikoSink()
                 .CreateLogger();
 
-            logger.Information("{PluginName:l} {ReleaseVersion:l} started", Consts.PluginName, Consts.ReleaseVersion);
+            logger.Information("{PluginName:l} {ReleaseVersion:l} started",
+                Consts.PluginName, Consts.ReleaseVersion);
             logger.Information("Order {OrderId} paid: {Sum}", 1024, 15.5m);
             logger.Warning("Printer {Printer} is offline", "Kitchen");
-            logger.Error(new InvalidOperationException("Card declined"), "Payment of order {OrderId} failed", 1024);
+            logger.Error(new InvalidOperationException("Card declined"),
+                "Payment of order {OrderId} failed", 1024);
         }
     }
 }

@@ -11,9 +11,12 @@ using Xunit;
 
 namespace Plugin.Extension.Tests
 {
-    // The host's log is read from the console, so all tests stay in this class: none runs in parallel.
+    // The host's log is read from the console: all tests stay here, so none runs in parallel.
     public class IikoSinkTests
     {
+        private const string ErrorWithException =
+            "Error: Failed System.InvalidOperationException: boom";
+
         private static string HostLog(Action<ILogger> log, IFormatProvider formatProvider = null)
         {
             var console = Console.Out;
@@ -39,11 +42,13 @@ namespace Plugin.Extension.Tests
         }
 
         [Theory]
-        [InlineData(LogEventLevel.Error, true, "Error: Failed System.InvalidOperationException: boom")]
+        [InlineData(LogEventLevel.Error, true, ErrorWithException)]
         [InlineData(LogEventLevel.Error, false, "Error: Failed")]
+        [InlineData(LogEventLevel.Fatal, true, ErrorWithException)]
         [InlineData(LogEventLevel.Information, false, "Info: Failed")]
         [InlineData(LogEventLevel.Warning, true, "Warn: Failed")]
-        public void ChoosesHostLevelFromEventLevel(LogEventLevel level, bool withException, string expected)
+        public void ChoosesHostLevelFromEventLevel(LogEventLevel level, bool withException,
+            string expected)
         {
             var exception = withException ? new InvalidOperationException("boom") : null;
 
@@ -53,7 +58,8 @@ namespace Plugin.Extension.Tests
         [Fact]
         public void RendersWithGivenFormatProvider()
         {
-            var log = HostLog(l => l.Information("Sum {Sum}", 1.5), CultureInfo.GetCultureInfo("de-DE"));
+            var log = HostLog(l => l.Information("Sum {Sum}", 1.5),
+                CultureInfo.GetCultureInfo("de-DE"));
 
             Assert.Equal("Info: Sum 1,5", log);
         }

@@ -19,18 +19,18 @@ namespace Plugin.Extension.LogEventSinks
         }
 
         /// <summary>
-        /// Only Error and Information keep their own host levels. Verbose, Debug, Warning and Fatal
-        /// all fall through to Warn, so a Fatal event is logged as a warning.
+        /// Error and Fatal go to the host's Error, Information to Info. Verbose, Debug and Warning
+        /// all fall through to Warn.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // The exception is passed to the host only at Error level; at any other level it is
+            // The exception is passed to the host only at Error and Fatal; at any other level it is
             // dropped and only the rendered text is kept.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(message);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(message);
